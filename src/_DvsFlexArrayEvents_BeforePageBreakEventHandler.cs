@@ -1,0 +1,10 @@
+/*
+ * Handler signature for BeforePageBreak; the handler can write BreakOK for Row.
+ */
+namespace vsFlexLib
+{
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public delegate void _DvsFlexArrayEvents_BeforePageBreakEventHandler(int Row, ref bool BreakOK);
+}

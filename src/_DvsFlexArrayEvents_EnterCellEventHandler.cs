@@ -1,0 +1,10 @@
+/*
+ * Handler signature for the EnterCell event, which takes no arguments.
+ */
+namespace vsFlexLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DvsFlexArrayEvents_EnterCellEventHandler();
+}

@@ -1,0 +1,10 @@
+/*
+ * Handler signature for KeyUp; KeyCode is writable, while Shift is not.
+ */
+namespace vsFlexLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DvsFlexArrayEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+}

@@ -1,0 +1,10 @@
+/*
+ * Handler signature for OLECompleteDrag; Effect is passed by ref.
+ */
+namespace vsFlexLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _DvsFlexArrayEvents_OLECompleteDragEventHandler(ref int Effect);
+}

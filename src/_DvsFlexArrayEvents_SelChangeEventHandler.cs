@@ -1,0 +1,10 @@
+/*
+ * Handler signature for the SelChange event, which takes no arguments.
+ */
+namespace vsFlexLib
+{
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public delegate void _DvsFlexArrayEvents_SelChangeEventHandler();
+}
