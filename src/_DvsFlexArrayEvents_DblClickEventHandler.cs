@@ -5,6 +5,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_DblClickEventHandler();
 }

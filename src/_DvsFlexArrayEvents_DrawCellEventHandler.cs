@@ -6,6 +6,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_DrawCellEventHandler(int hDC, int Row, int Col, int Left, int Top, int Right, int Bottom, ref bool Done);
 }

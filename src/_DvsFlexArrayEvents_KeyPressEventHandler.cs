@@ -5,6 +5,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_KeyPressEventHandler(ref short KeyAscii);
 }

@@ -5,6 +5,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] ref DataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y);
 }

@@ -6,6 +6,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] ref DataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y, ref short State);
 }

@@ -6,6 +6,6 @@ namespace vsFlexLib
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DvsFlexArrayEvents_OLESetDataEventHandler([MarshalAs(UnmanagedType.Interface)] ref DataObject Data, ref short DataFormat);
 }
